@@ -1,0 +1,4 @@
+namespace GeoDataAPI.Domain
+{
+    public record RawPostal(string ISOCountryCode, string CountryName, string PostalCode);
+}
