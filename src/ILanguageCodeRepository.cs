@@ -8,6 +8,6 @@ namespace GeoDataAPI.Domain.Interfaces
     /// </summary>
     public interface ILanguageCodeRepository
     {
-        IEnumerable<LanguageCode> GetLanguageInfo(string iso6393Code = null, string language = null, int? pageNumber = default(int?), int? pageSize = default(int?));
+        IEnumerable<LanguageCode> GetLanguageInfo(string iso6393Code = null, string language = null, int? pageNumber = null, int? pageSize = null);
     }
 }

@@ -8,6 +8,6 @@ namespace GeoDataAPI.Domain.Interfaces
     /// </summary>
     public interface IRawPostalRepository
     {
-        IEnumerable<RawPostal> GetPostalInfo(string isoCountryCode = null, string countryName = null, string postalCode = null, int? pageNumber = default(int?), int? pageSize = default(int?));
+        IEnumerable<RawPostal> GetPostalInfo(string isoCountryCode = null, string countryName = null, string postalCode = null, int? pageNumber = null, int? pageSize = null);
     }
 }
